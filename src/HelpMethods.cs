@@ -30,7 +30,7 @@ namespace HelpMethods
                 // "Hel". A zero or negative length returns the string unchanged only if it is not
                 // longer.
                 for (short a = 0; a < length; a++)
-                    ret += str[a].ToString();
+                    ret += str[a];
                 return ret;
             }
             return str;
